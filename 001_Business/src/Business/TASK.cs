@@ -1,0 +1,88 @@
+using System.Data;
+
+using SuperMap.RealEstate.ServiceModel;
+
+using SuperMap.RealEstate.ExchangeData.Interface;
+
+using ReloadServer = SuperMap.RealEstate.ExchangeData.References.ServiceClient;
+
+using DataModel = SuperMap.RealEstate.ExchangeData.Model;
+
+
+
+namespace SuperMap.RealEstate.ExchangeData.Business
+{
+    public class TASK : ExchangeData.References.TASK
+    {
+		/// <summary>
+		/// 实体类TASK的构造函数
+		/// </summary>
+		public TASK()
+        {
+        }
+     
+		/// <summary>
+		/// 实体类TASK的带参构造函数
+		/// </summary>
+        /// <param name="outer">outer</param>
+        public TASK(IBusinessModel outer) : base(outer)
+        {
+        }
+      
+		/// <summary>
+		/// 实体类TASK的带参构造函数
+		/// </summary>
+        /// <param name="transaction">transaction</param>
+		public TASK(Transaction transaction) : base(transaction)
+        {
+		}
+     
+		/// <summary>
+		/// 实体类TASK的带参构造函数
+		/// </summary>
+        /// <param name="dataRow">dataRow</param>
+		public TASK(DataRow dataRow) : base(dataRow)
+        {
+        }
+      
+		/// <summary>
+		/// 实体类TASK的带参构造函数
+		/// </summary>
+        /// <param name="dataRow">dataRow</param>
+        /// <param name="outer">outer</param>
+        public TASK(DataRow dataRow, IBusinessModel outer) : base(dataRow, outer)
+        {
+        }
+     
+		/// <summary>
+		/// 实体类TASK的带参构造函数
+		/// </summary>
+        /// <param name="dataRow">dataRow</param>
+        /// <param name="transaction">transaction</param>
+		public TASK(DataRow dataRow, Transaction transaction) : base(dataRow, transaction)
+        {
+		}
+    
+	    /// <summary>
+		/// 填充TASK数据列表对象
+		/// </summary>
+		/// <param name="whereSQLString">whereSQLString</param>
+		/// <param name="Parameters">Parameters</param>
+        public System.Collections.Generic.List<TASK> FillCollection(string whereSQLString,
+           System.Collections.Generic.Dictionary<string, object> Parameters = null)
+        {
+            var result = new System.Collections.Generic.List<TASK>();
+            var dataTable = this.FillDataTable(whereSQLString, Parameters, 0, 0);
+             
+            foreach (DataRow r in dataTable.Rows)
+            {
+                using (TASK model = new TASK(r, this))
+                {
+                    result.Add(model);
+                }
+            }
+            return result;
+        }    
+		
+    }
+}

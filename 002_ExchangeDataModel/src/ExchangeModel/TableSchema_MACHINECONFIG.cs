@@ -1,0 +1,112 @@
+namespace SuperMap.RealEstate.ExchangeData.Interface
+{
+    public class TableSchema_MACHINECONFIG
+    {
+        public const string SequenceName = "seq_machineconfig";
+        public const string TableName = "T_MACHINECONFIG";
+        public const string Comment_TableName = "";
+        public const string KeyFieldName = "MACHINECONFIG_ID";
+        public const string MACHINECONFIG_ID = "MACHINECONFIG_ID";
+        public const string MACHINE_MACADDRESS = "MACHINE_MACADDRESS";
+        public const string DATABASE = "DATABASE";
+        public const string STARTYPE = "STARTYPE";
+        public const string NAME = "NAME";
+        public const string SERVERNAME = "SERVERNAME";
+        public const string APPPATH = "APPPATH";
+        public const string PORT = "PORT";
+        public const string SETUP = "SETUP";
+        public const string OPENPATH = "OPENPATH";
+        public const string DBSYNC = "DBSYNC";
+        public const string ISWORK = "ISWORK";
+        public const string DBCONECT = "DBCONECT";
+        public const string DBIP = "DBIP";
+        public const string DBPORT = "DBPORT";
+        public const string DBNAME = "DBNAME";
+        public const string DBUSER = "DBUSER";
+        public const string DBPASS = "DBPASS";
+        public const string CONNAME = "CONNAME";
+        public const string SERVERPARTCODE = "SERVERPARTCODE";
+        public const string SHOPCODE = "SHOPCODE";
+        public const string MACHINECODE = "MACHINECODE";
+        public const string ORAPATH = "ORAPATH";
+        public const string SETUPS = "SETUPS";
+        public const string MANMODE = "MANMODE";
+        public const string SYSTEMPARM = "SYSTEMPARM";
+        public const string SOFTWARENAME = "SOFTWARENAME";
+        public const string DBTRANS_MODE = "DBTRANS_MODE";
+        public const string ENDGO_LINE = "ENDGO_LINE";
+        public const string ADV_TOP = "ADV_TOP";
+        public const string ADV_END = "ADV_END";
+        public const string INPUT_MODE = "INPUT_MODE";
+        public const string IS_PRINT = "IS_PRINT";
+        public const string IS_OPEN = "IS_OPEN";
+        public const string IS_DPIS = "IS_DPIS";
+        public const string XPPRINT_NUM = "XPPRINT_NUM";
+        public const string JBPRINT_NUM = "JBPRINT_NUM";
+        public const string EFFECTIVEDAY = "EFFECTIVEDAY";
+        public const string CHECKDAY = "CHECKDAY";
+        public const string DISPCOM = "DISPCOM";
+        public const string SPDJ = "SPDJ";
+        public const string PRINTPORT = "PRINTPORT";
+        public const string DISCOUNT2 = "DISCOUNT2";
+        public const string KITCHENPRINT = "KITCHENPRINT";
+        public const string PREFIX = "PREFIX";
+        public const string SERVERPARTNAME = "SERVERPARTNAME";
+        public const string BRANDNUM = "BRANDNUM";
+        public const string ENDACCOUNTTIMES = "ENDACCOUNTTIMES";
+        public const string BILLOVERLAP = "BILLOVERLAP";
+        public const string Comment_MACHINECONFIG_ID = "MACHINECONFIG_ID";
+        public const string Comment_MACHINE_MACADDRESS = "MACHINE_MACADDRESS";
+        public const string Comment_DATABASE = "DATABASE";
+        public const string Comment_STARTYPE = "STARTYPE";
+        public const string Comment_NAME = "NAME";
+        public const string Comment_SERVERNAME = "SERVERNAME";
+        public const string Comment_APPPATH = "APPPATH";
+        public const string Comment_PORT = "PORT";
+        public const string Comment_SETUP = "SETUP";
+        public const string Comment_OPENPATH = "OPENPATH";
+        public const string Comment_DBSYNC = "DBSYNC";
+        public const string Comment_ISWORK = "ISWORK";
+        public const string Comment_DBCONECT = "DBCONECT";
+        public const string Comment_DBIP = "DBIP";
+        public const string Comment_DBPORT = "DBPORT";
+        public const string Comment_DBNAME = "DBNAME";
+        public const string Comment_DBUSER = "DBUSER";
+        public const string Comment_DBPASS = "DBPASS";
+        public const string Comment_CONNAME = "CONNAME";
+        public const string Comment_SERVERPARTCODE = "SERVERPARTCODE";
+        public const string Comment_SHOPCODE = "SHOPCODE";
+        public const string Comment_MACHINECODE = "MACHINECODE";
+        public const string Comment_ORAPATH = "ORAPATH";
+        public const string Comment_SETUPS = "SETUPS";
+        public const string Comment_MANMODE = "MANMODE";
+        public const string Comment_SYSTEMPARM = "SYSTEMPARM";
+        public const string Comment_SOFTWARENAME = "SOFTWARENAME";
+        public const string Comment_DBTRANS_MODE = "DBTRANS_MODE";
+        public const string Comment_ENDGO_LINE = "ENDGO_LINE";
+        public const string Comment_ADV_TOP = "ADV_TOP";
+        public const string Comment_ADV_END = "ADV_END";
+        public const string Comment_INPUT_MODE = "INPUT_MODE";
+        public const string Comment_IS_PRINT = "IS_PRINT";
+        public const string Comment_IS_OPEN = "IS_OPEN";
+        public const string Comment_IS_DPIS = "IS_DPIS";
+        public const string Comment_XPPRINT_NUM = "XPPRINT_NUM";
+        public const string Comment_JBPRINT_NUM = "JBPRINT_NUM";
+        public const string Comment_EFFECTIVEDAY = "EFFECTIVEDAY";
+        public const string Comment_CHECKDAY = "CHECKDAY";
+        public const string Comment_DISPCOM = "DISPCOM";
+        public const string Comment_SPDJ = "SPDJ";
+        public const string Comment_PRINTPORT = "PRINTPORT";
+        public const string Comment_DISCOUNT2 = "DISCOUNT2";
+        public const string Comment_KITCHENPRINT = "KITCHENPRINT";
+        public const string Comment_PREFIX = "PREFIX";
+        public const string Comment_SERVERPARTNAME = "SERVERPARTNAME";
+        public const string Comment_BRANDNUM = "BRANDNUM";
+        public const string Comment_ENDACCOUNTTIMES = "ENDACCOUNTTIMES";
+        public const string Comment_BILLOVERLAP = "BILLOVERLAP";
+
+        public TableSchema_MACHINECONFIG()
+        {
+        }
+    }
+}
