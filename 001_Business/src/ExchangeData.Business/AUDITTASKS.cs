@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using SuperMap.RealEstate.ExchangeData.References;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.HighWay.Storage.Interface;
 using SuperMap.RealEstate.HighWay.Storage.Business;
-using SuperMap.RealEstate.HighWay.Storage.Model;
 
 namespace SuperMap.RealEstate.ExchangeData.Business
 {

@@ -1,6 +1,5 @@
 using System;
 
-using SuperMap.RealEstate.Core;
 
 namespace SuperMap.RealEstate.ExchangeData.Interface
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.RealEstate_Extend;
+using static System.RealEstate_Extend;
 using SuperMap.RealEstate.ExchangeData.Interface;
 
 namespace SuperMap.RealEstate.ExchangeData.Model

@@ -1,3 +1,4 @@
+using System;
 namespace SuperMap.RealEstate.ExchangeData.Model
 {
     /// <summary>

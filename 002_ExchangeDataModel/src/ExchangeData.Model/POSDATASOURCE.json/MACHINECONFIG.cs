@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.ExchangeData.Interface;

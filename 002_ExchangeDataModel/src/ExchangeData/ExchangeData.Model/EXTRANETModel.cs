@@ -1,4 +1,4 @@
-using System.RealEstate_Extend;
+using static System.RealEstate_Extend;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.ExchangeData.Interface;
 

@@ -1,6 +1,3 @@
-using SuperMap.RealEstate.Core.Document;
-using SuperMap.RealEstate.Core.Extend;
-using SuperMap.RealEstate.Core.Base;
 using SuperMap.RealEstate.ExchangeData.Interface;
 using System.Runtime.Serialization;
 

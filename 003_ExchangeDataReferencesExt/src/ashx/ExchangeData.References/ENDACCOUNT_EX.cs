@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
-using SuperMap.RealEstate.DataAccess;
 using SuperMap.RealEstate.ExchangeData.Interface;
 using SuperMap.RealEstate.ExchangeData.Model;
-using SuperMap.RealEstate.ExchangeData.HelperClass;
 using SuperMap.RealEstate.ServiceModel;
 using ENDACCOUNT_EX_M = SuperMap.RealEstate.ExchangeData.Model.ENDACCOUNT_EX;
 

@@ -154,6 +154,30 @@ namespace SuperMap.RealEstate.ExchangeData.References
             }
         }
 
+        public string VIDEO_PUBLICIP
+        {
+            set
+            {
+                PropertyObject.VIDEO_PUBLICIP = value;
+            }
+            get
+            {
+                return PropertyObject.VIDEO_PUBLICIP;
+            }
+        }
+
+        public string VIDEO_INTRANETIP
+        {
+            set
+            {
+                PropertyObject.VIDEO_INTRANETIP = value;
+            }
+            get
+            {
+                return PropertyObject.VIDEO_INTRANETIP;
+            }
+        }
+
         public string LOGUSERNAME
         {
             set

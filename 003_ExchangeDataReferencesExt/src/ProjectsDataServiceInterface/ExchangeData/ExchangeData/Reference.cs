@@ -655,6 +655,17 @@ namespace SuperMap.RealEstate.ExchangeData.References {
             return result;
         }
         
+        public override string KeyID {
+            get {
+                if (this.PropertyObject.ABNORMALITYDETIL_ID.HasValue) {
+                    return this.PropertyObject.ABNORMALITYDETIL_ID.Value.ToString();
+                }
+                else {
+                    return string.Empty;
+                }
+            }
+        }
+        
         public int? ABNORMALITYDETIL_ID {
             get {
                 return this.PropertyObject.ABNORMALITYDETIL_ID;

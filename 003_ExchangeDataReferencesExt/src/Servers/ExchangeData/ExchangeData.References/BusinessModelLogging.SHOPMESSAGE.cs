@@ -6,8 +6,6 @@ using System.Xml.Serialization;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.ExchangeData.Interface;
 using SuperMap.RealEstate.ExchangeData.Model;
-using SuperMap.RealEstate.Utility;
-using SuperMap.RealEstate.Core;
 
 
 namespace SuperMap.RealEstate.ExchangeData.References 

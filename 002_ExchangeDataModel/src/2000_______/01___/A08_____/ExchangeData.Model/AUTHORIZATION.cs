@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using SuperMap.RealEstate.ExchangeData.Interface;
 using System.Runtime.Serialization;
-using System.RealEstate;
 
 namespace SuperMap.RealEstate.ExchangeData.Model
 {

@@ -1,10 +1,7 @@
 using SuperMap;
 using System;
-using System.RealEstate;
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.ExchangeData.Interface;
-using System.RealEstate.ModelCoder;
-using System.RealEstate.ModelModify;
 
 namespace SuperMap.RealEstate.ExchangeData.Model
 {

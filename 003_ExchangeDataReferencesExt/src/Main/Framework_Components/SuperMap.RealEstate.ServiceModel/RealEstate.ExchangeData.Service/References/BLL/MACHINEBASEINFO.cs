@@ -198,6 +198,21 @@ namespace SuperMap.RealEstate.ExchangeData.References
                 PropertyObject.MACHINEBASEINFO_DESC = value;
             }
         }
+        
+        /// <summary>
+        ///获取或设置MACHINEBASEINFO_STATUS
+        /// </summary>
+        public Nullable<Int16> MACHINEBASEINFO_STATUS
+        {
+            get
+            {                
+                return PropertyObject.MACHINEBASEINFO_STATUS;
+            }
+            set
+            {                
+                PropertyObject.MACHINEBASEINFO_STATUS = value;
+            }
+        }
 
         #endregion
         

@@ -1,0 +1,116 @@
+namespace SuperMap.RealEstate.ExchangeData.Interface
+{
+    /// <summary>
+    /// TableSchema_SELLDATA_EX
+    /// </summary>
+    public class TableSchema_SELLDATA_EX
+    {
+        public const string SequenceName = "seq_selldata_ex";
+        public const string TableName = "T_SELLDATA_EX";
+        public const string Comment_TableName = "";
+        public const string KeyFieldName = "SELLDATA_EX_ID";
+
+        /// <summary>
+        /// CASH
+        /// </summary>
+        public const string CASH = "CASH";
+        /// <summary>
+        /// CREDITCARD
+        /// </summary>
+        public const string CREDITCARD = "CREDITCARD";
+        /// <summary>
+        /// TICKETBILL
+        /// </summary>
+        public const string TICKETBILL = "TICKETBILL";
+        /// <summary>
+        /// VIPPERSON
+        /// </summary>
+        public const string VIPPERSON = "VIPPERSON";
+        /// <summary>
+        /// COSTBILL
+        /// </summary>
+        public const string COSTBILL = "COSTBILL";
+        /// <summary>
+        /// OTHERPAY
+        /// </summary>
+        public const string OTHERPAY = "OTHERPAY";
+        /// <summary>
+        /// SELLDATA_EX_ID
+        /// </summary>
+        public const string SELLDATA_EX_ID = "SELLDATA_EX_ID";
+        /// <summary>
+        /// SELLDATA_DATE
+        /// </summary>
+        public const string SELLDATA_DATE = "SELLDATA_DATE";
+        /// <summary>
+        /// SERVERPARTCODE
+        /// </summary>
+        public const string SERVERPARTCODE = "SERVERPARTCODE";
+        /// <summary>
+        /// SHOPCODE
+        /// </summary>
+        public const string SHOPCODE = "SHOPCODE";
+        /// <summary>
+        /// MACHINECODE
+        /// </summary>
+        public const string MACHINECODE = "MACHINECODE";
+        /// <summary>
+        /// TICKETCODE
+        /// </summary>
+        public const string TICKETCODE = "TICKETCODE";
+        /// <summary>
+        /// WORKERCODE
+        /// </summary>
+        public const string WORKERCODE = "WORKERCODE";
+        /// <summary>
+        /// COMMODITY_CODE
+        /// </summary>
+        public const string COMMODITY_CODE = "COMMODITY_CODE";
+        /// <summary>
+        /// SELLCOUNT
+        /// </summary>
+        public const string SELLCOUNT = "SELLCOUNT";
+        /// <summary>
+        /// SELLPRICE
+        /// </summary>
+        public const string SELLPRICE = "SELLPRICE";
+        /// <summary>
+        /// OFFPRICE
+        /// </summary>
+        public const string OFFPRICE = "OFFPRICE";
+        /// <summary>
+        /// FACTAMOUNT
+        /// </summary>
+        public const string FACTAMOUNT = "FACTAMOUNT";
+        /// <summary>
+        /// LINENUM
+        /// </summary>
+        public const string LINENUM = "LINENUM";
+        /// <summary>
+        /// FLAG
+        /// </summary>
+        public const string FLAG = "FLAG";
+        
+        public const string Comment_CASH = "CASH";
+        public const string Comment_CREDITCARD = "CREDITCARD";
+        public const string Comment_TICKETBILL = "TICKETBILL";
+        public const string Comment_VIPPERSON = "VIPPERSON";
+        public const string Comment_COSTBILL = "COSTBILL";
+        public const string Comment_OTHERPAY = "OTHERPAY";
+        public const string Comment_SELLDATA_EX_ID = "SELLDATA_EX_ID";
+        public const string Comment_SELLDATA_DATE = "SELLDATA_DATE";
+        public const string Comment_SERVERPARTCODE = "SERVERPARTCODE";
+        public const string Comment_SHOPCODE = "SHOPCODE";
+        public const string Comment_MACHINECODE = "MACHINECODE";
+        public const string Comment_TICKETCODE = "TICKETCODE";
+        public const string Comment_WORKERCODE = "WORKERCODE";
+        public const string Comment_COMMODITY_CODE = "COMMODITY_CODE";
+        public const string Comment_SELLCOUNT = "SELLCOUNT";
+        public const string Comment_SELLPRICE = "SELLPRICE";
+        public const string Comment_OFFPRICE = "OFFPRICE";
+        public const string Comment_FACTAMOUNT = "FACTAMOUNT";
+        public const string Comment_LINENUM = "LINENUM";
+        public const string Comment_FLAG = "FLAG";
+
+    }
+}
