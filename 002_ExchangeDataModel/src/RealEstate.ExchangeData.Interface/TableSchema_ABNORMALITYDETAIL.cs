@@ -20,7 +20,7 @@ namespace SuperMap.RealEstate.ExchangeData.Interface
 		/// </summary>
 		public const string Comment_TableName="异常操作商品详情";
 
-		public const string KeyFieldName="ABNORMALITYDETAIL_ID";
+		public const string KeyFieldName="ABNORMALITYDETIL_ID";
 
 
 		///<summary>

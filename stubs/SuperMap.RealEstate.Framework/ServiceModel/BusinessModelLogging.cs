@@ -1,6 +1,7 @@
 // 外部代码替身（stand-in）：SuperMap 框架的业务模型基类 BusinessModelLogging，按本项目调用方的用法重写。
 // 每个表的操作按名称调用服务客户端的 {Model}_Insert / _Update / _Delete / _Search。
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
@@ -19,9 +20,6 @@ namespace SuperMap.RealEstate.ServiceModel
         where TModel : class, new()
         where TClient : class
     {
-        private readonly IBusinessModel _Outer;
-        private TClient _Client;
-        private bool _OwnsClient;
         private readonly List<SearchParameter> _SearchParameters = new List<SearchParameter>();
 
         #region ..构造函数..
@@ -58,7 +56,6 @@ namespace SuperMap.RealEstate.ServiceModel
 
         private BusinessModelLogging(DataRow dataRow, IBusinessModel outer, Transaction transaction)
         {
-            _Outer = outer;
             this.Transaction = transaction ?? (outer == null ? null : outer.Transaction);
             this.PropertyObject = dataRow == null ? new TModel() : CreateModel(dataRow);
         }
@@ -107,42 +104,50 @@ namespace SuperMap.RealEstate.ServiceModel
         /// </summary>
         public ServiceLoggingInfo LoggingInfo { get; set; }
 
-        object IBusinessModel.ServiceClient
+        /// <summary>
+        /// 调用服务客户端的操作：有事务时用事务的客户端（同一个服务会话，第一次使用时开始服务端事务）；
+        /// 否则用一个空闲的客户端（没有时创建），调用后放回
+        /// </summary>
+        private object CallService(string operation, params object[] args)
         {
-            get { return this.ServiceClient; }
+            if (this.Transaction != null)
+            {
+                if (this.Transaction.Client == null)
+                {
+                    TClient transactionClient = CreateServerClientWithCertficate();
+                    ClientInvoker.Invoke(transactionClient, "BeginTransaction");
+                    this.Transaction.Client = transactionClient;
+                }
+                return ClientInvoker.Invoke(this.Transaction.Client, operation, args);
+            }
+            TClient client;
+            if (!IdleClients.TryTake(out client))
+            {
+                client = CreateServerClientWithCertficate();
+            }
+            try
+            {
+                return ClientInvoker.Invoke(client, operation, args);
+            }
+            finally
+            {
+                if (((ICommunicationObject)client).State == CommunicationState.Opened)
+                {
+                    IdleClients.Add(client);
+                }
+                else
+                {
+                    ((ICommunicationObject)client).Abort();
+                }
+            }
         }
 
         /// <summary>
-        /// 服务客户端：事务的、外部业务模型的，否则自己创建
+        /// 不在事务中的调用共用的空闲客户端（每种客户端一个池）
         /// </summary>
-        protected TClient ServiceClient
+        private static ConcurrentBag<TClient> IdleClients
         {
-            get
-            {
-                if (_Client == null)
-                {
-                    if (this.Transaction != null)
-                    {
-                        if (this.Transaction.Client == null)
-                        {
-                            TClient client = CreateServerClientWithCertficate();
-                            ClientInvoker.Invoke(client, "BeginTransaction");
-                            this.Transaction.Client = client;
-                        }
-                        _Client = (TClient)this.Transaction.Client;
-                    }
-                    else if (_Outer != null)
-                    {
-                        _Client = (TClient)_Outer.ServiceClient;
-                    }
-                    else
-                    {
-                        _Client = CreateServerClientWithCertficate();
-                        _OwnsClient = true;
-                    }
-                }
-                return _Client;
-            }
+            get { return ClientInvoker.IdleClients<TClient>.Bag; }
         }
 
         private static string GetSchemaValue(string name)
@@ -152,7 +157,7 @@ namespace SuperMap.RealEstate.ServiceModel
 
         private object Invoke(string operation, params object[] args)
         {
-            return ClientInvoker.Invoke(this.ServiceClient, typeof(TModel).Name + operation, args);
+            return CallService(typeof(TModel).Name + operation, args);
         }
 
         private static void ResetModify(TModel model)
@@ -290,7 +295,7 @@ namespace SuperMap.RealEstate.ServiceModel
         /// <param name="maxRecords">最大记录数，0为全部</param>
         public DataTable FillDataTable(string whereSQLString, Dictionary<string, object> parameters, int startRecord, int maxRecords)
         {
-            DataSet dataSet = (DataSet)ClientInvoker.Invoke(this.ServiceClient, "ExecuteDataSet",
+            DataSet dataSet = (DataSet)CallService("ExecuteDataSet",
                 "SELECT * FROM " + GetSchemaValue("TableName") + " " + whereSQLString, parameters, startRecord, maxRecords);
             return dataSet.Tables[0];
         }
@@ -308,7 +313,7 @@ namespace SuperMap.RealEstate.ServiceModel
         /// </summary>
         public int GetCount(string whereSQLString)
         {
-            DataSet dataSet = (DataSet)ClientInvoker.Invoke(this.ServiceClient, "ExecuteDataSet",
+            DataSet dataSet = (DataSet)CallService("ExecuteDataSet",
                 "SELECT COUNT(*) FROM " + GetSchemaValue("TableName") + " " + whereSQLString, null, 0, 0);
             return Convert.ToInt32(dataSet.Tables[0].Rows[0][0]);
         }
@@ -318,28 +323,14 @@ namespace SuperMap.RealEstate.ServiceModel
         /// </summary>
         public int ExecuteNonQuery(string sqlString, Dictionary<string, object> parameters = null)
         {
-            return (int)ClientInvoker.Invoke(this.ServiceClient, "ExecuteNonQuery", sqlString, parameters);
+            return (int)CallService("ExecuteNonQuery", sqlString, parameters);
         }
 
         /// <summary>
-        /// 释放自己创建的服务客户端；事务或外部业务模型的客户端不关闭，实体值仍可读取
+        /// 释放：不持有客户端（空闲客户端在池中共用，事务的客户端由事务关闭），实体值仍可读取
         /// </summary>
         public void Dispose()
         {
-            if (_OwnsClient && _Client != null)
-            {
-                ICommunicationObject client = (ICommunicationObject)_Client;
-                if (client.State == CommunicationState.Opened)
-                {
-                    client.Close();
-                }
-                else
-                {
-                    client.Abort();
-                }
-            }
-            _Client = null;
-            _OwnsClient = false;
         }
 
         #endregion

@@ -8,6 +8,14 @@ namespace SuperMap.RealEstate.ServiceModel
     internal static class ClientInvoker
     {
         /// <summary>
+        /// 不在事务中的调用共用的空闲客户端，每种客户端一个池
+        /// </summary>
+        public static class IdleClients<TClient>
+        {
+            public static readonly System.Collections.Concurrent.ConcurrentBag<TClient> Bag = new System.Collections.Concurrent.ConcurrentBag<TClient>();
+        }
+
+        /// <summary>
         /// 按操作名和参数个数调用客户端方法，参数按方法声明的类型转换
         /// </summary>
         public static object Invoke(object client, string operation, params object[] args)

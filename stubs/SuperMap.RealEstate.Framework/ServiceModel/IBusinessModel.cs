@@ -4,7 +4,7 @@ using System;
 namespace SuperMap.RealEstate.ServiceModel
 {
     /// <summary>
-    /// 业务模型接口：内部业务模型（如FillCollection的各项）借用外部业务模型的事务和服务客户端
+    /// 业务模型接口：内部业务模型（如FillCollection的各项）借用外部业务模型的事务（及其服务客户端）
     /// </summary>
     public interface IBusinessModel : IDisposable
     {
@@ -17,10 +17,5 @@ namespace SuperMap.RealEstate.ServiceModel
         /// 交易上下文对象，可为null
         /// </summary>
         Transaction Transaction { get; }
-
-        /// <summary>
-        /// 服务客户端
-        /// </summary>
-        object ServiceClient { get; }
     }
 }
