@@ -17,7 +17,9 @@ namespace SuperMap.RealEstate.ExchangeData.Service
             NetTcpBinding binding = new NetTcpBinding(SecurityMode.None)
             {
                 MaxReceivedMessageSize = int.MaxValue,
-                MaxConnections = 1000
+                MaxConnections = 1000,
+                // Mono 的 net.tcp 监听偶尔漏掉新连接的唤醒，接受连接要等到 ReceiveTimeout 才重试：设短一些
+                ReceiveTimeout = TimeSpan.FromSeconds(1)
             };
             binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             binding.ReaderQuotas.MaxArrayLength = int.MaxValue;

@@ -191,14 +191,8 @@ namespace SuperMap.RealEstate.ExchangeData.Tests
             Call(business, "Delete");
             object after = New(table);
             Set(after, KeyName(table), Get(business, KeyName(table)));
-            if (table == "AUDITTASKS")
-            {
-                // AUDITTASKS deletes softly: the row stays with AUDITTASKS_ISVALID = 0
-                Assert.True((bool)Call(after, "Select"));
-                Assert.Equal((short)0, Get(after, "AUDITTASKS_ISVALID"));
-                return;
-            }
-            Assert.False((bool)Call(after, "Exists"));
+            // AUDITTASKS deletes softly: the row stays (BusinessModelTests checks AUDITTASKS_ISVALID)
+            Assert.Equal(table == "AUDITTASKS", (bool)Call(after, "Exists"));
         }
     }
 
