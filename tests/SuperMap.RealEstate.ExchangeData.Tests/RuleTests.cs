@@ -207,12 +207,9 @@ namespace SuperMap.RealEstate.ExchangeData.Tests
             useag.Insert();
             useag.SHOPCODE = "002";
             Assert.True(useag.Update());
-            using (SuperMap.RealEstate.ExchangeData.References.ServiceClient client = new SuperMap.RealEstate.ExchangeData.References.ServiceClient())
-            {
-                System.Data.DataSet history = client.ExecuteDataSet("SELECT SHOPCODE FROM T_MACHINEUSEAG_HIS WHERE MACHINEUSEAG_ID = :id ORDER BY 1",
-                    new System.Collections.Generic.Dictionary<string, object> { { "id", useag.MACHINEUSEAG_ID } }, 0, 0);
-                Assert.Equal(new[] { "001", "002" }, history.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => (string)r[0]));
-            }
+            System.Data.DataSet history = ServiceClientTests.Client.ExecuteDataSet("SELECT SHOPCODE FROM T_MACHINEUSEAG_HIS WHERE MACHINEUSEAG_ID = :id ORDER BY 1",
+                new System.Collections.Generic.Dictionary<string, object> { { "id", useag.MACHINEUSEAG_ID } }, 0, 0);
+            Assert.Equal(new[] { "001", "002" }, history.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => (string)r[0]));
         }
     }
 }

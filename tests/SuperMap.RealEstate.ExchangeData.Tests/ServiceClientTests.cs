@@ -14,19 +14,21 @@ namespace SuperMap.RealEstate.ExchangeData.Tests
     /// <summary>
     /// Jobs 12-15: ServiceClient's own operations, with a client made as a caller makes it (config + address setting).
     /// </summary>
-    public class ServiceClientTests : IDisposable
+    public class ServiceClientTests
     {
-        private readonly ServiceClient _Client = new ServiceClient();
+        /// <summary>
+        /// One client, kept open as a long-running caller keeps it (Mono's listener may lose a new connection
+        /// that reuses the port of a closed one, so the tests open few)
+        /// </summary>
+        internal static readonly ServiceClient Client = CreateClient();
+        private readonly ServiceClient _Client = Client;
         private readonly string _Shop = "sc" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
-        public ServiceClientTests()
+        private static ServiceClient CreateClient()
         {
-            _Client.Endpoint.Address = NetworkDeployed.NetworkDeployedHelper.GetEndPointAddress_Service(_Client.Endpoint);
-        }
-
-        public void Dispose()
-        {
-            _Client.Close();
+            ServiceClient client = new ServiceClient();
+            client.Endpoint.Address = NetworkDeployed.NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
+            return client;
         }
 
         private Model.ENDACCOUNT Find(int? id)

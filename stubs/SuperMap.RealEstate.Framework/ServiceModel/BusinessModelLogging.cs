@@ -1,7 +1,6 @@
 // 外部代码替身（stand-in）：SuperMap 框架的业务模型基类 BusinessModelLogging，按本项目调用方的用法重写。
 // 每个表的操作按名称调用服务客户端的 {Model}_Insert / _Update / _Delete / _Search。
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
@@ -120,34 +119,15 @@ namespace SuperMap.RealEstate.ServiceModel
                 }
                 return ClientInvoker.Invoke(this.Transaction.Client, operation, args);
             }
-            TClient client;
-            if (!IdleClients.TryTake(out client))
-            {
-                client = CreateServerClientWithCertficate();
-            }
+            TClient client = ClientInvoker.TakeIdle<TClient>() ?? CreateServerClientWithCertficate();
             try
             {
                 return ClientInvoker.Invoke(client, operation, args);
             }
             finally
             {
-                if (((ICommunicationObject)client).State == CommunicationState.Opened)
-                {
-                    IdleClients.Add(client);
-                }
-                else
-                {
-                    ((ICommunicationObject)client).Abort();
-                }
+                ClientInvoker.ReturnIdle(client);
             }
-        }
-
-        /// <summary>
-        /// 不在事务中的调用共用的空闲客户端（每种客户端一个池）
-        /// </summary>
-        private static ConcurrentBag<TClient> IdleClients
-        {
-            get { return ClientInvoker.IdleClients<TClient>.Bag; }
         }
 
         private static string GetSchemaValue(string name)

@@ -7,12 +7,31 @@ namespace SuperMap.RealEstate.ServiceModel
 {
     internal static class ClientInvoker
     {
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, System.Collections.Concurrent.ConcurrentBag<object>> IdleClients =
+            new System.Collections.Concurrent.ConcurrentDictionary<Type, System.Collections.Concurrent.ConcurrentBag<object>>();
+
         /// <summary>
-        /// 不在事务中的调用共用的空闲客户端，每种客户端一个池
+        /// 取一个空闲的客户端（每种客户端一个池），没有时返回null
         /// </summary>
-        public static class IdleClients<TClient>
+        public static TClient TakeIdle<TClient>() where TClient : class
         {
-            public static readonly System.Collections.Concurrent.ConcurrentBag<TClient> Bag = new System.Collections.Concurrent.ConcurrentBag<TClient>();
+            object client;
+            return IdleClients.GetOrAdd(typeof(TClient), t => new System.Collections.Concurrent.ConcurrentBag<object>()).TryTake(out client) ? (TClient)client : null;
+        }
+
+        /// <summary>
+        /// 放回客户端：会话仍打开时留给下一次调用（Mono 的 net.tcp 监听在连接频繁关闭、端口复用时会丢掉新连接），否则中止
+        /// </summary>
+        public static void ReturnIdle(object client)
+        {
+            if (((System.ServiceModel.ICommunicationObject)client).State == System.ServiceModel.CommunicationState.Opened)
+            {
+                IdleClients.GetOrAdd(client.GetType(), t => new System.Collections.Concurrent.ConcurrentBag<object>()).Add(client);
+            }
+            else
+            {
+                ((System.ServiceModel.ICommunicationObject)client).Abort();
+            }
         }
 
         /// <summary>

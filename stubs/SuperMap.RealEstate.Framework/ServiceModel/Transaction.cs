@@ -1,11 +1,10 @@
 // 外部代码替身（stand-in）：SuperMap 框架的 Transaction，按调用方的用法重写。
-using System.ServiceModel;
 
 namespace SuperMap.RealEstate.ServiceModel
 {
     /// <summary>
     /// 交易上下文：用同一个Transaction构造的业务模型共用一个服务会话，
-    /// 第一次使用时开始服务端事务，Commit/Rollback结束事务和会话
+    /// 第一次使用时开始服务端事务，Commit/Rollback结束事务，客户端留给以后不在事务中的调用
     /// </summary>
     public class Transaction
     {
@@ -41,12 +40,10 @@ namespace SuperMap.RealEstate.ServiceModel
             try
             {
                 ClientInvoker.Invoke(client, operation);
-                ((ICommunicationObject)client).Close();
             }
-            catch
+            finally
             {
-                ((ICommunicationObject)client).Abort();
-                throw;
+                ClientInvoker.ReturnIdle(client);
             }
         }
     }
