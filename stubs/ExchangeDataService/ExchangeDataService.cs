@@ -525,11 +525,10 @@ namespace SuperMap.RealEstate.ExchangeData.Service
         }
 
         /// <summary>
-        /// 撤销日志事务的全部动作（倒序）
+        /// 按顺序撤销这些动作
         /// </summary>
-        public void RollBack_LogTransaction(long LogTransaction_ID)
+        private void RollBackActions(DataTable actions)
         {
-            DataTable actions = LogQuery("SELECT * FROM T_LOGACTION WHERE LOGTRANSACTION_ID = :id ORDER BY LOGACTION_ID DESC", LogTransaction_ID);
             Execute((connection, transaction) =>
             {
                 foreach (DataRow action in actions.Rows)
@@ -541,19 +540,19 @@ namespace SuperMap.RealEstate.ExchangeData.Service
         }
 
         /// <summary>
+        /// 撤销日志事务的全部动作（倒序）
+        /// </summary>
+        public void RollBack_LogTransaction(long LogTransaction_ID)
+        {
+            RollBackActions(LogQuery("SELECT * FROM T_LOGACTION WHERE LOGTRANSACTION_ID = :id ORDER BY LOGACTION_ID DESC", LogTransaction_ID));
+        }
+
+        /// <summary>
         /// 撤销一个动作
         /// </summary>
         public void RollBack_LogAction(long LogAction_ID)
         {
-            DataTable actions = LogQuery("SELECT * FROM T_LOGACTION WHERE LOGACTION_ID = :id", LogAction_ID);
-            Execute((connection, transaction) =>
-            {
-                foreach (DataRow action in actions.Rows)
-                {
-                    RollBackAction(connection, transaction, action);
-                }
-                return 0;
-            });
+            RollBackActions(LogQuery("SELECT * FROM T_LOGACTION WHERE LOGACTION_ID = :id", LogAction_ID));
         }
 
         /// <summary>
