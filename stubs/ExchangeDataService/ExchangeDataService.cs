@@ -338,10 +338,17 @@ namespace SuperMap.RealEstate.ExchangeData.Service
         {
             if (commandtype == CommandType.StoredProcedure)
             {
-                sqlString = "SELECT * FROM " + sqlString + "(" + string.Join(", ",
-                    (parameters ?? new Dictionary<string, object>()).Keys.Select(k => k.TrimStart(':', '@') + " => :" + k.TrimStart(':', '@'))) + ")";
+                sqlString = ProcedureCall(sqlString, (parameters ?? new Dictionary<string, object>()).Keys);
             }
             return Execute((connection, transaction) => NonQuery(connection, transaction, sqlString, parameters));
+        }
+
+        /// <summary>
+        /// 以参数名调用存储过程（函数）的语句
+        /// </summary>
+        private static string ProcedureCall(string name, IEnumerable<string> parameterNames)
+        {
+            return "SELECT * FROM " + name + "(" + string.Join(", ", parameterNames.Select(k => k.TrimStart(':', '@') + " => :" + k.TrimStart(':', '@'))) + ")";
         }
 
         /// <summary>
@@ -360,8 +367,7 @@ namespace SuperMap.RealEstate.ExchangeData.Service
         {
             Dictionary<string, object> inputs = parameters.Where(p => p.Value.Direction == ParameterDirection.Input || p.Value.Direction == ParameterDirection.InputOutput)
                 .ToDictionary(p => p.Key.TrimStart(':', '@'), p => p.Value.Value);
-            DataTable table = Execute((connection, transaction) => Query(connection, transaction, "SELECT * FROM " + sqlString + "("
-                + string.Join(", ", inputs.Keys.Select(k => k + " => :" + k)) + ")", inputs));
+            DataTable table = Execute((connection, transaction) => Query(connection, transaction, ProcedureCall(sqlString, inputs.Keys), inputs));
             Dictionary<string, object> outputs = new Dictionary<string, object>();
             foreach (KeyValuePair<string, DataParameterKey> parameter in parameters.Where(p => p.Value.Direction != ParameterDirection.Input))
             {
